@@ -1,0 +1,6 @@
+namespace EngineRoom.Controller.Gamepad
+{
+    public class GamePadSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EngineRoom.Devices
+{
+    public class DeviceSettings
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+
+namespace EngineRoom.Settings
+{
+    public class SettingService : ObservableCollection<SettingSheet>
+    {
+    }
+}

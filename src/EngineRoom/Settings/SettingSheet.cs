@@ -1,0 +1,6 @@
+namespace EngineRoom.Settings
+{
+    public abstract class SettingSheet
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EngineRoom.Windows.Webcam
+{
+    public class WebcamSettings
+    {
+    }
+}
