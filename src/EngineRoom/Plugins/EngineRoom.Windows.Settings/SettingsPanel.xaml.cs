@@ -14,8 +14,7 @@ namespace EngineRoom.Windows.Settings
         {
             InitializeComponent();
 
-            var service = Engineering.GetService<SettingService>();
-            this.DataContext = service;
+            this.DataContext = Engineering.GetService<SettingService>();
         }
 
 
